@@ -23,6 +23,7 @@ public class GameMain : BaseSingleton<GameMain>
         DontDestroyOnLoad(this);
         //设置设备永不休眠
         Screen.sleepTimeout = SleepTimeout.NeverSleep;
+        LoadConfig();
     }
 
     void Start()

@@ -79,12 +79,12 @@ public class LocalMode
             if (def == null) return 0;
             // Returns 0, ignoring the stored bonus, when no weapon is equipped or it has no
             // definition. The setter stores only the bonus. With ATK 50 and bonus 0, "+= 100"
-            // stores 150, so the next read gives 200.
+            // stores a bonus of 100, so the next read gives 150.
             return def.ATK + weaponAtk;
         }
         set
         {
-            weaponAtk = value;
+            weaponAtk += value - WeaponATK;
         }
     }
     private PackageCategoryFlag currentPackage;

@@ -3,11 +3,11 @@ namespace PrefabEvolution
     public static class Utils
     {
         /// <summary>
-        /// Always returns null whatever T is, so callers never get an instance.
+        /// Returns a new T.
         /// </summary>
         public static T Create<T>() where T : class, new()
         {
-            return null;
+            return new T();
         }
 
         public static bool IsBuildingPlayer

@@ -1,0 +1,19 @@
+/// <summary>
+/// Base of the game's plain services: there is one instance, made on first use.
+/// </summary>
+public class Singleton<T> where T : class, new()
+{
+    private static T instance;
+
+    public static T Instance
+    {
+        get
+        {
+            if (instance == null)
+            {
+                instance = new T();
+            }
+            return instance;
+        }
+    }
+}

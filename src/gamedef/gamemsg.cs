@@ -1,0 +1,6 @@
+/// <summary>
+/// The game's message namespace, which the level and KPI tables import.
+/// </summary>
+namespace gamemsg
+{
+}
