@@ -29,17 +29,8 @@ public class OfferTests
 
     private static float Offer(Action enterView)
     {
-        TextWriter console = Console.Out;
         DepthWhileOffer offer = new DepthWhileOffer();
-        Console.SetOut(offer);
-        try
-        {
-            enterView();
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
+        Scene.WriteTo(offer, enterView);
         return offer.depth;
     }
 

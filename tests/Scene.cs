@@ -25,9 +25,18 @@ public static class Scene
 
     public static string Capture(Action action)
     {
-        TextWriter console = Console.Out;
         StringWriter output = new StringWriter();
-        Console.SetOut(output);
+        WriteTo(output, action);
+        return output.ToString();
+    }
+
+    /// <summary>
+    /// Runs the action with the console written to the writer.
+    /// </summary>
+    public static void WriteTo(TextWriter writer, Action action)
+    {
+        TextWriter console = Console.Out;
+        Console.SetOut(writer);
         try
         {
             action();
@@ -36,7 +45,6 @@ public static class Scene
         {
             Console.SetOut(console);
         }
-        return output.ToString();
     }
 
     /// <summary>
