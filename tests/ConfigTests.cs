@@ -45,7 +45,7 @@ public class ConfigTests
     {
         GameMain game = Scene.NewGame();
         Scene.Frame();
-        Camera camera = TutorialGuideManagerDouLong.Instance.transform.GetChild(0).GetComponent<Camera>();
+        Camera camera = Scene.GuideCamera;
 
         game.StartEndlessGame(null);
         Assert.Equal(11, camera.depth);

@@ -22,7 +22,7 @@ public class OfferTests
         {
             if (value.StartsWith("[SDK]"))
             {
-                depth = TutorialGuideManagerDouLong.Instance.transform.GetChild(0).GetComponent<Camera>().depth;
+                depth = Scene.GuideCamera.depth;
             }
         }
     }
@@ -38,7 +38,7 @@ public class OfferTests
     {
         game = Scene.NewGame();
         Scene.Frame();
-        return TutorialGuideManagerDouLong.Instance.transform.GetChild(0).GetComponent<Camera>();
+        return Scene.GuideCamera;
     }
 
     [Fact]

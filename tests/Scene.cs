@@ -18,6 +18,14 @@ public static class Scene
         return Program.BuildScene();
     }
 
+    /// <summary>
+    /// The tutorial guide's camera, the one GameMain lowers while an offer is up.
+    /// </summary>
+    public static Camera GuideCamera
+    {
+        get { return TutorialGuideManagerDouLong.Instance.transform.GetChild(0).GetComponent<Camera>(); }
+    }
+
     public static string Frame(KeyCode key = KeyCode.None, string click = null)
     {
         return Capture(() => PlayerLoop.RunFrame(key, click));
