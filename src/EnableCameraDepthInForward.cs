@@ -13,11 +13,11 @@ public class EnableCameraDepthInForward : MonoBehaviour
 
     void Set()
     {
-        // Only switches depth on when it is off, so flags already set, such as DepthNormals, are
+        // Adds the depth flag when it is missing, so flags already set, such as DepthNormals, are
         // kept.
-        if (gameObject.GetComponent<Camera>().depthTextureMode == DepthTextureMode.None)
+        if ((gameObject.GetComponent<Camera>().depthTextureMode & DepthTextureMode.Depth) == 0)
         {
-            gameObject.GetComponent<Camera>().depthTextureMode = DepthTextureMode.Depth;
+            gameObject.GetComponent<Camera>().depthTextureMode |= DepthTextureMode.Depth;
         }
     }
 }

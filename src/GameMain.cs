@@ -132,7 +132,7 @@ public class GameMain : BaseSingleton<GameMain>
             GUILayout.Label(levelRuneCount.ToString(), lableStyle1);
             GUILayout.EndHorizontal();
         }
-        if (GUILayout.Button("呼出材料途经面板"))
+        if (GUILayout.Button("呼出材料途经面板") && levelGemData != null)
         {
             int levelRuneCount = BagManager.Instance.GetFragmentItemCount(levelGemData.ItemID);
             LocalServerService.Instance.NotifyFragmentError(levelGemData.ItemID, LocalMode.Instance.WeaponUpDataCount);
@@ -144,7 +144,7 @@ public class GameMain : BaseSingleton<GameMain>
         GUILayout.BeginHorizontal();
 
         // Each inventory change is saved first and then synced.
-        if (GUILayout.Button("添加50个附魔碎片"))
+        if (GUILayout.Button("添加50个附魔碎片") && levelGemData != null)
         {
             FragmentItemData mechaFragmentData = GameDataSet.Instance.GetFragmentItemData(levelGemData.ItemID);
             LocalServerService.Instance.inventory.AddFragment(mechaFragmentData, 50);
@@ -156,7 +156,7 @@ public class GameMain : BaseSingleton<GameMain>
         GUILayout.EndHorizontal();
 
         GUILayout.BeginHorizontal();
-        if (GUILayout.Button("减少1个附魔碎片"))
+        if (GUILayout.Button("减少1个附魔碎片") && levelGemData != null)
         {
             FragmentItemData mechaFragmentData = GameDataSet.Instance.GetFragmentItemData(levelGemData.ItemID);
             // A negative count is passed to AddFragment to take one fragment away.
@@ -331,7 +331,7 @@ public class GameMain : BaseSingleton<GameMain>
         {
             _camera.depth = 4;
         }
-        SDKManager.CheckSDK(SDKManager.Instance.PackageC1, SDKManager.Instance.PackageC2, PackageCategoryFlag.None, exit);
+        SDKManager.CheckSDK(SDKManager.Instance.PackageC1, SDKManager.Instance.PackageC2, PackageCategoryFlag.None, exit + call);
     }
 
     public void GameOverExchange(Action call)

@@ -29,6 +29,21 @@ public class BagTests
     }
 
     [Fact]
+    public void FragmentButtonsDoNothingForAMechaWithoutLevelStoneData()
+    {
+        Scene.NewGame();
+        GameDataSet.Instance.Config.MechaRunes.Property.RemoveAll(r => r.ItemID == "5001");
+        LocalServerService.Instance.Load();
+        Scene.Frame(KeyCode.F4);
+
+        string frames = Scene.Frame(KeyCode.None, "呼出材料途经面板") + Scene.Frame(KeyCode.None, "添加50个附魔碎片")
+            + Scene.Frame(KeyCode.None, "减少1个附魔碎片") + Scene.Frame();
+        Assert.DoesNotContain("[Error]", frames);
+        Assert.DoesNotContain("[Window] 雷古曼附魔碎片不足", frames);
+        Assert.Equal(0, SavedFragments());
+    }
+
+    [Fact]
     public void MaterialWaysButtonShowsADialogNamingWhereToGetTheFragment()
     {
         Scene.NewGame();

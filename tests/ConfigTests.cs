@@ -53,5 +53,10 @@ public class ConfigTests
         BaseSingleton<SaveDataManager>.Instance.Set("EndlessComplete", 1);
         game.StartEndlessGame(null);
         Assert.Equal(4, camera.depth);
+
+        // The caller's action runs when the offer closes.
+        bool called = false;
+        game.StartEndlessGame(() => called = true);
+        Assert.True(called);
     }
 }

@@ -70,7 +70,7 @@ public class PanelTests
     }
 
     [Fact]
-    public void CameraDepthInForwardTurnsDepthOnAndKeepsAnotherMode()
+    public void CameraDepthInForwardAddsDepthAndKeepsAnotherMode()
     {
         Scene.NewGame();
         Camera plain = new GameObject("Plain").AddComponent<EnableCameraDepthInForward>().GetComponent<Camera>();
@@ -82,6 +82,6 @@ public class PanelTests
         Scene.Frame();
 
         Assert.Equal(DepthTextureMode.Depth, plain.depthTextureMode);
-        Assert.Equal(DepthTextureMode.DepthNormals, normals.depthTextureMode);
+        Assert.Equal(DepthTextureMode.Depth | DepthTextureMode.DepthNormals, normals.depthTextureMode);
     }
 }

@@ -267,6 +267,7 @@ namespace UnityEngine
         }
     }
 
+    [Flags]
     public enum DepthTextureMode
     {
         None = 0,
