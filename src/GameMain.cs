@@ -78,16 +78,16 @@ public class GameMain : BaseSingleton<GameMain>
         GUIStyle labelStyle = new GUIStyle();
         labelStyle.fontStyle = FontStyle.Bold;
         labelStyle.normal.textColor = new Color(233f / 255, 80f / 255, 12f / 255, 1f);
-        GUIStyle lableStyle1 = new GUIStyle();
-        lableStyle1.fontSize = 30;
-        lableStyle1.fontStyle = FontStyle.Bold;
-        lableStyle1.normal.textColor = Color.red;
-        GUIStyle lableStyle2 = new GUIStyle();
-        lableStyle2.fontStyle = FontStyle.Bold;
-        lableStyle2.normal.textColor = Color.green;
-        GUIStyle lableStyle3 = new GUIStyle();
-        lableStyle3.fontStyle = FontStyle.Bold;
-        lableStyle3.normal.textColor = Color.yellow;
+        GUIStyle valueStyle = new GUIStyle();
+        valueStyle.fontSize = 30;
+        valueStyle.fontStyle = FontStyle.Bold;
+        valueStyle.normal.textColor = Color.red;
+        GUIStyle nameStyle = new GUIStyle();
+        nameStyle.fontStyle = FontStyle.Bold;
+        nameStyle.normal.textColor = Color.green;
+        GUIStyle boxStyle = new GUIStyle();
+        boxStyle.fontStyle = FontStyle.Bold;
+        boxStyle.normal.textColor = Color.yellow;
         // Nothing below draws until an actor is set, including the save-data and boss buttons.
         if (LocalMode.Instance.CurrentActor == null)
         {
@@ -110,13 +110,13 @@ public class GameMain : BaseSingleton<GameMain>
 
 
         GUILayout.BeginHorizontal();
-        GUILayout.Label(string.Format("角色攻击力[不包括武器的攻击]:"), lableStyle2);
-        GUILayout.Label(LocalMode.Instance.CurrentActor.Attack.ToString(), lableStyle1);
+        GUILayout.Label("角色攻击力[不包括武器的攻击]:", nameStyle);
+        GUILayout.Label(LocalMode.Instance.CurrentActor.Attack.ToString(), valueStyle);
         GUILayout.EndHorizontal();
 
         GUILayout.BeginHorizontal();
-        GUILayout.Label(string.Format("武器攻击力[不包括角色攻击力]:"), lableStyle2);
-        GUILayout.Label(LocalMode.Instance.WeaponATK.ToString(), lableStyle1);
+        GUILayout.Label("武器攻击力[不包括角色攻击力]:", nameStyle);
+        GUILayout.Label(LocalMode.Instance.WeaponATK.ToString(), valueStyle);
         GUILayout.EndHorizontal();
 
         GUILayout.BeginHorizontal();
@@ -128,13 +128,12 @@ public class GameMain : BaseSingleton<GameMain>
         {
             int levelRuneCount = BagManager.Instance.GetFragmentItemCount(levelGemData.ItemID);
             GUILayout.BeginHorizontal();
-            GUILayout.Label(string.Format("机甲升级材料:"), lableStyle2);
-            GUILayout.Label(levelRuneCount.ToString(), lableStyle1);
+            GUILayout.Label("机甲升级材料:", nameStyle);
+            GUILayout.Label(levelRuneCount.ToString(), valueStyle);
             GUILayout.EndHorizontal();
         }
         if (GUILayout.Button("呼出材料途经面板") && levelGemData != null)
         {
-            int levelRuneCount = BagManager.Instance.GetFragmentItemCount(levelGemData.ItemID);
             LocalServerService.Instance.NotifyFragmentError(levelGemData.ItemID, LocalMode.Instance.WeaponUpDataCount);
         }
 
@@ -192,7 +191,7 @@ public class GameMain : BaseSingleton<GameMain>
             string weaponDataStr = BaseSingleton<SaveDataManager>.Instance.Get<string>("WeaponData");
             // Puts each '/'-separated part on its own line in the box.
             weaponDataStr = weaponDataStr.Replace("/", "\n");
-            GUILayout.Box(weaponDataStr, lableStyle3);
+            GUILayout.Box(weaponDataStr, boxStyle);
         }
         GUILayout.EndHorizontal();
         #endregion
@@ -208,9 +207,9 @@ public class GameMain : BaseSingleton<GameMain>
         GUILayout.BeginHorizontal();
         if (PlayerPrefs.HasKey("SkillMagicData") && BaseSingleton<SaveDataManager>.Instance != null)
         {
-            string weaponDataStr = BaseSingleton<SaveDataManager>.Instance.Get<string>("SkillMagicData");
-            weaponDataStr = weaponDataStr.Replace("/", "\n");
-            GUILayout.Box(weaponDataStr, lableStyle3);
+            string skillMagicDataStr = BaseSingleton<SaveDataManager>.Instance.Get<string>("SkillMagicData");
+            skillMagicDataStr = skillMagicDataStr.Replace("/", "\n");
+            GUILayout.Box(skillMagicDataStr, boxStyle);
         }
         #endregion
         GUILayout.EndHorizontal();
@@ -369,7 +368,7 @@ public class GameMain : BaseSingleton<GameMain>
             _camera.depth = 4;
         }
         exit = SetExitCall();
-        SDKManager.CheckSDK(SDKManager.Instance.PackageB1, SDKManager.Instance.PackageB2, Gravity.DouLong.PackageCategoryFlag.None, exit);
+        SDKManager.CheckSDK(SDKManager.Instance.PackageB1, SDKManager.Instance.PackageB2, PackageCategoryFlag.None, exit);
     }
 
     public void GameDropPackage(Action enterCall,Action exitCall)
@@ -383,12 +382,10 @@ public class GameMain : BaseSingleton<GameMain>
     /// </summary>
     private Action SetExitCall()
     {
-        Action action = null;
-        action = () =>
+        return () =>
         {
             _camera.depth = 11;
         };
-        return action;
 
     }
     private Action exit;
