@@ -175,7 +175,7 @@ public class GameMain : BaseSingleton<GameMain>
             // After the saved weapons are deleted, the default weapon is set and Start runs again.
             // The menu is then left and re-entered so the weapon panel rebuilds from the reset
             // data.
-            BaseSingleton<SaveDataManager>.Instance.DeleteKey("WeaponData");
+            SaveDataManager.Instance.DeleteKey("WeaponData");
             WeaponController weaponController = ScreenManager.Instance.weaponPanel.GetComponent<WeaponController>();
             weaponController.bingder.SetDefaultWeapon();
             weaponController.Start();
@@ -186,9 +186,9 @@ public class GameMain : BaseSingleton<GameMain>
         GUILayout.BeginHorizontal();
 
         // PlayerPrefs is checked for the key before the value is read through SaveDataManager.
-        if (PlayerPrefs.HasKey("WeaponData") && BaseSingleton<SaveDataManager>.Instance != null)
+        if (PlayerPrefs.HasKey("WeaponData") && SaveDataManager.Instance != null)
         {
-            string weaponDataStr = BaseSingleton<SaveDataManager>.Instance.Get<string>("WeaponData");
+            string weaponDataStr = SaveDataManager.Instance.Get<string>("WeaponData");
             // Puts each '/'-separated part on its own line in the box.
             weaponDataStr = weaponDataStr.Replace("/", "\n");
             GUILayout.Box(weaponDataStr, boxStyle);
@@ -201,13 +201,13 @@ public class GameMain : BaseSingleton<GameMain>
         GUILayout.Label("\n\n附魔数据\n\n", labelStyle);
         if (GUILayout.Button("清理"))
         {
-            BaseSingleton<SaveDataManager>.Instance.DeleteKey("SkillMagicData");
+            SaveDataManager.Instance.DeleteKey("SkillMagicData");
         }
         GUILayout.EndHorizontal();
         GUILayout.BeginHorizontal();
-        if (PlayerPrefs.HasKey("SkillMagicData") && BaseSingleton<SaveDataManager>.Instance != null)
+        if (PlayerPrefs.HasKey("SkillMagicData") && SaveDataManager.Instance != null)
         {
-            string skillMagicDataStr = BaseSingleton<SaveDataManager>.Instance.Get<string>("SkillMagicData");
+            string skillMagicDataStr = SaveDataManager.Instance.Get<string>("SkillMagicData");
             skillMagicDataStr = skillMagicDataStr.Replace("/", "\n");
             GUILayout.Box(skillMagicDataStr, boxStyle);
         }
@@ -325,7 +325,7 @@ public class GameMain : BaseSingleton<GameMain>
     {
         // firstEndless is true while the stored EndlessComplete count is 0. The camera depth is
         // only changed after the first endless run.
-        bool firstEndless = BaseSingleton<SaveDataManager>.Instance.Get<int>("EndlessComplete") == 0;
+        bool firstEndless = SaveDataManager.Instance.Get<int>("EndlessComplete") == 0;
         if (!TutorialGuideManagerDouLong.Instance.CheckConditionStageStateComplete(ConditionTutorialStage.GoToEndless) && !firstEndless)
         {
             _camera.depth = 4;

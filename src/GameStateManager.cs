@@ -18,7 +18,7 @@ public class GameStateManager : Singleton<GameStateManager>
     /// </summary>
     public LevelNode CurrentUnlockedLevelNode
     {
-        get { return new LevelNode { NodeId = Math.Max(1, BaseSingleton<SaveDataManager>.Instance.Get<int>("UnlockedLevel")) }; }
+        get { return new LevelNode { NodeId = Math.Max(1, SaveDataManager.Instance.Get<int>("UnlockedLevel")) }; }
     }
 
     /// <summary>

@@ -116,13 +116,13 @@ public class LocalServerService : Singleton<LocalServerService>
 
     private static T Load<T>(string key) where T : class
     {
-        string json = BaseSingleton<SaveDataManager>.Instance.Get<string>(key);
+        string json = SaveDataManager.Instance.Get<string>(key);
         return json == "" ? null : JsonSerializer.Deserialize<T>(json);
     }
 
     private static void Save(string key, object data)
     {
-        BaseSingleton<SaveDataManager>.Instance.Set(key, JsonSerializer.Serialize(data));
+        SaveDataManager.Instance.Set(key, JsonSerializer.Serialize(data));
     }
 
     public void SavePlayer()

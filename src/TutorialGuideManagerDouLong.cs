@@ -40,6 +40,6 @@ public class TutorialGuideManagerDouLong : BaseSingleton<TutorialGuideManagerDou
 
     private static bool IsComplete(string key, string stage)
     {
-        return Array.IndexOf(BaseSingleton<SaveDataManager>.Instance.Get<string>(key).Split('/'), stage) >= 0;
+        return Array.IndexOf(SaveDataManager.Instance.Get<string>(key).Split('/'), stage) >= 0;
     }
 }

@@ -10,7 +10,7 @@ public class WeaponController : MonoBehaviour
 
     public void Start()
     {
-        bingder.weapons = BaseSingleton<SaveDataManager>.Instance.GetWeaponData();
+        bingder.weapons = SaveDataManager.Instance.GetWeaponData();
     }
 }
 
@@ -23,6 +23,6 @@ public class WeaponBinder
 
     public void SetDefaultWeapon()
     {
-        BaseSingleton<SaveDataManager>.Instance.SetDefaultWeapon();
+        SaveDataManager.Instance.SetDefaultWeapon();
     }
 }

@@ -22,7 +22,7 @@ public class ConfigTests
     public void WeaponAtkIsZeroWithoutSavedWeapon()
     {
         Scene.NewGame();
-        BaseSingleton<SaveDataManager>.Instance.DeleteKey("WeaponData");
+        SaveDataManager.Instance.DeleteKey("WeaponData");
 
         Assert.Equal(0, LocalMode.Instance.WeaponATK);
     }
@@ -31,7 +31,7 @@ public class ConfigTests
     public void SkillMagicClearDeletesItsSaveData()
     {
         Scene.NewGame();
-        BaseSingleton<SaveDataManager>.Instance.Set("SkillMagicData", "5001:1/5002:2");
+        SaveDataManager.Instance.Set("SkillMagicData", "5001:1/5002:2");
 
         Assert.Contains("[Box] 5001:1\n5002:2\n", Scene.Frame(KeyCode.F4));
         Scene.Frame(KeyCode.None, "清理#2");
@@ -50,7 +50,7 @@ public class ConfigTests
         game.StartEndlessGame(null);
         Assert.Equal(11, camera.depth);
 
-        BaseSingleton<SaveDataManager>.Instance.Set("EndlessComplete", 1);
+        SaveDataManager.Instance.Set("EndlessComplete", 1);
         game.StartEndlessGame(null);
         Assert.Equal(4, camera.depth);
 

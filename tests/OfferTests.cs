@@ -50,7 +50,7 @@ public class OfferTests
         Assert.Equal(4, Offer(game.EnterMainView));
         Assert.Equal(11, camera.depth);
 
-        BaseSingleton<SaveDataManager>.Instance.Set("GuideStage", "MechaPanel/ChallengeLevel2");
+        SaveDataManager.Instance.Set("GuideStage", "MechaPanel/ChallengeLevel2");
         Assert.Equal(11, Offer(game.EnterMainView));
     }
 
@@ -66,8 +66,8 @@ public class OfferTests
         Assert.Equal(4, Offer(game.EnterWeaponView));
         Assert.Equal(11, camera.depth);
 
-        BaseSingleton<SaveDataManager>.Instance.Set("GuideStage", "ChallengeLevel2/MechaPanel/CharacterPanel");
-        BaseSingleton<SaveDataManager>.Instance.Set("ConditionTutorialStage", "Pet");
+        SaveDataManager.Instance.Set("GuideStage", "ChallengeLevel2/MechaPanel/CharacterPanel");
+        SaveDataManager.Instance.Set("ConditionTutorialStage", "Pet");
         Assert.Equal(11, Offer(game.EnterRoleView));
         Assert.Equal(11, Offer(game.EnterPetView));
         Assert.Equal(11, Offer(game.EnterGameStory));

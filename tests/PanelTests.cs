@@ -8,12 +8,12 @@ public class PanelTests
     public void WeaponClearResetsTheWeaponDataAndEntersTheWeaponPanel()
     {
         Scene.NewGame();
-        BaseSingleton<SaveDataManager>.Instance.Set("WeaponData", "1001:999");
+        SaveDataManager.Instance.Set("WeaponData", "1001:999");
         Scene.Frame(KeyCode.F4);
 
         Scene.Frame(KeyCode.None, "清理");
 
-        Assert.Equal("1001:101/2001:201/3001:301", BaseSingleton<SaveDataManager>.Instance.Get<string>("WeaponData"));
+        Assert.Equal("1001:101/2001:201/3001:301", SaveDataManager.Instance.Get<string>("WeaponData"));
         GameObject weaponPanel = ScreenManager.Instance.weaponPanel;
         Assert.Same(weaponPanel, ScreenManager.Instance.CurrentMenu);
         Assert.True(weaponPanel.activeSelf);
