@@ -73,7 +73,7 @@ public class LocalMode
         get
         {
 
-            SaveDataManager.WeaponData data = BaseSingleton<SaveDataManager>.Instance.GetEquipWeapon(CurrentID);
+            SaveDataManager.WeaponData data = SaveDataManager.Instance.GetEquipWeapon(CurrentID);
             if (data == null) return 0;
             gamedef.WeaponDefine def = WeaponConfigHelper.Instance.Get(data.weaponID);
             if (def == null) return 0;
@@ -119,8 +119,7 @@ public class LocalMode
             MechaFragment levelGemData = mechaItemModel.CurrentRunesLevelStoneData;
             if (levelGemData != null)
             {
-                int levelRuneCount = BagManager.Instance.GetFragmentItemCount(levelGemData.ItemID);
-                return levelRuneCount;
+                return BagManager.Instance.GetFragmentItemCount(levelGemData.ItemID);
             }
             return 0;
         }
@@ -250,7 +249,7 @@ public class LocalMode
         set;
     }
 
-    private GameObject dialog
+    private GameObject dialogPrefab
     {
         get;
         set;
@@ -277,13 +276,13 @@ public class LocalMode
         DialogCancelCall = cancelcall;
 
         // The prefab is loaded once and cached, but each call creates a new copy.
-        if(dialog == null){
-            dialog = Resources.Load("Dialog") as GameObject;
+        if(dialogPrefab == null){
+            dialogPrefab = Resources.Load("Dialog") as GameObject;
         }
-        GameObject d = GameObject.Instantiate(dialog) as GameObject;
-        d.SetActive(true);
-        if(d.GetComponent<DialogController>() == null){
-            d.AddComponent<DialogController>();
+        GameObject dialog = GameObject.Instantiate(dialogPrefab) as GameObject;
+        dialog.SetActive(true);
+        if(dialog.GetComponent<DialogController>() == null){
+            dialog.AddComponent<DialogController>();
 
         }
     }
